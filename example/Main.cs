@@ -29,13 +29,10 @@ for (int y = 0; y <= 36; y += 2)
     Console.WriteLine($"player {y}: bottom {level.bottom?.transform.position.y}, middle {level.middle.transform.position.y}, top {level.top.transform.position.y}");
 }
 
-MovingPlatform[] platforms = { new MovingPlatform { speed = 1, delay = 0.5f, targetPos = 3 }, new MovingPlatform { speed = 1.5f, delay = 1, targetPos = -2 } };
-foreach (MovingPlatform platform in platforms)
-{
-    platform.SendMessage("Start");
-}
-for (float time = 0.5f; time <= 12; time += 0.5f)
+MovingPlatform platform = new MovingPlatform { speed = 1, delay = 0.5f, targetPos = 3 };
+platform.SendMessage("Start");
+for (float time = 0.5f; time <= 6; time += 0.5f)
 {
     DOTween.ManualUpdate(0.5f);
-    Console.WriteLine($"platforms at {time}s: {platforms[0].transform.localPosition.y:0.##}, {platforms[1].transform.localPosition.y:0.##}");
+    Console.WriteLine($"platform at {time}s: {platform.transform.localPosition.y:0.##}");
 }

@@ -54,6 +54,7 @@ public class LevelManager : MonoBehaviour
     private void SwitchPlace()
     {
         // Shift each section down one slot so that middle is the section the player just reached.
+        Destroy(bottom);
         bottom = middle;
 
         middle = top;

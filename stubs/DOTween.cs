@@ -11,7 +11,6 @@ namespace DG.Tweening
 
         public static Sequence Sequence() => new Sequence();
 
-        // Inside Unity, DOTween's own component does this each frame.
         public static void ManualUpdate(float deltaTime) => playing.ForEach(sequence => sequence.Update(deltaTime));
     }
 

@@ -14,11 +14,13 @@ namespace UnityEngine
             copy.SetActive(original.activeSelf);
             return copy;
         }
+
+        public static void Destroy(GameObject obj) => GameObject.made.Remove(obj);
     }
 
     public class GameObject
     {
-        static readonly List<GameObject> made = new List<GameObject>();
+        internal static readonly List<GameObject> made = new List<GameObject>();
 
         public string tag;
         public Transform transform = new Transform();

@@ -57,6 +57,11 @@ public class Tests
         Assert.Same(top, level.middle);
         Assert.Equal(23, level.top.transform.position.y);
         Assert.True(level.top.activeSelf);
+
+        middle.tag = "Passed";
+        level.player.transform.position = new Vector3(0, 24, 0);
+        level.SendMessage("Update");
+        Assert.Null(GameObject.FindGameObjectWithTag("Passed"));
     }
 
     [Fact]
